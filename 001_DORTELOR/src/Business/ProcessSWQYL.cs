@@ -41,6 +41,8 @@ namespace DORTELOR.Business
             int count = 0;
             foreach (var query in queries)
             {
+                if (Stopped(count))
+                    return;
                 string name = query.entryId ?? query.updateTime + "至" + query.updateTimeEnd;
                 AddLog("查询报关单：" + name);
                 List<SingleDeclHead> rows = _Service.QueryList(query).rows;
@@ -51,13 +53,10 @@ namespace DORTELOR.Business
                 }
                 foreach (var row in rows)
                 {
-                    if (Manager.IsStopped)
-                    {
-                        AddLog("已停止，共下载" + count + "票");
+                    if (Stopped(count))
                         return;
-                    }
                     PreDecHeadVoResponse detail = _Service.QueryDetail(row.cusCiqNo);
-                    if (!detail.ok || detail.data == null || detail.data.preDecHeadVo == null)
+                    if (!detail.ok || detail.data?.preDecHeadVo == null)
                     {
                         AddLog("获取报关单详情失败：" + row.cusCiqNo);
                         continue;
@@ -68,6 +67,13 @@ namespace DORTELOR.Business
                 }
             }
             AddLog("下载完成，共下载" + count + "票");
+        }
+
+        bool Stopped(int count)
+        {
+            if (Manager.IsStopped)
+                AddLog("已停止，共下载" + count + "票");
+            return Manager.IsStopped;
         }
 
         void Save(SingleDeclHead row, PreDecHeadVo vo)
