@@ -37,11 +37,7 @@ namespace DORTELOR.Business
         {
             _IsStopped = false;
             foreach (var process in Processes)
-            {
-                if (_IsStopped)
-                    break;
                 process.Run(type, parms);
-            }
         }
 
         /// <summary>
@@ -53,6 +49,9 @@ namespace DORTELOR.Business
         }
     }
 
+    /// <summary>
+    /// A download process run by a ProcessManager; it checks the manager's IsStopped between items.
+    /// </summary>
     public abstract class ProcessBase
     {
         public Queue<string> QueueLog { get; } = new Queue<string>();
