@@ -1,6 +1,6 @@
 // Stand-in for the DevComponents DotNetBar date input: a DateTimePicker whose Value, CustomFormat
-// and Format work as the picker's own, and which raises TextChanged when its value changes and Click
-// when it is clicked, as an input box does; the calendar's looks are held and not drawn.
+// and Format work as the picker's own, and which raises TextChanged when its value changes, as an
+// input box does; the calendar's looks are held and not drawn.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -35,12 +35,6 @@ namespace DevComponents.Editors.DateTimeAdv
         {
             base.OnValueChanged(eventargs);
             OnTextChanged(eventargs);
-        }
-
-        protected override void OnMouseUp(MouseEventArgs e)
-        {
-            base.OnMouseUp(e);
-            OnClick(e);
         }
 
         public void BeginInit()

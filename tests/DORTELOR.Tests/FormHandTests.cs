@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DORTELOR.Applet.QYL;
 using DORTELOR.Business.SingleWindow;
@@ -78,6 +81,51 @@ namespace DORTELOR.Tests
             Assert.Contains("已下载进口报关单：220120241000000001", Log);
             Assert.Contains("已下载出口报关单：220120245000000002", Log);
             Assert.Matches(@"\d\d:\d\d:下载完成，共下载2票", Log);
+        }
+
+        /// <summary>
+        /// Hands each task queued to it to the pool only once the window's thread has finished what
+        /// it is doing, as a busy pool does.
+        /// </summary>
+        class AfterUiScheduler : TaskScheduler
+        {
+            readonly Control _Control;
+
+            public AfterUiScheduler(Control control)
+            {
+                _Control = control;
+            }
+
+            protected override void QueueTask(Task task)
+            {
+                _Control.BeginInvoke((Action)(() => ThreadPool.QueueUserWorkItem(_ => TryExecuteTask(task))));
+            }
+
+            protected override bool TryExecuteTaskInline(Task task, bool taskWasPreviouslyQueued)
+            {
+                return TryExecuteTask(task);
+            }
+
+            protected override IEnumerable<Task> GetScheduledTasks()
+            {
+                return null;
+            }
+        }
+
+        [Fact]
+        public void RunTakesTheModeAndInputsAsTheyWereWhenPressed()
+        {
+            SetDates(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+            // The run's task starts only after the number typed right after the press.
+            OnUi(_Form, () => new Task(() =>
+            {
+                Get<Button>("btnRun").PerformClick();
+                Get<TextBox>("txtEntryId").Text = "12345";
+            }).RunSynchronously(new AfterUiScheduler(_Form)));
+            WaitFor(() => Log.Contains("下载完成") || Log.Contains("12345"));
+
+            Assert.DoesNotContain("12345", Log);
+            Assert.Contains("下载完成，共下载2票", Log);
         }
 
         [Fact]

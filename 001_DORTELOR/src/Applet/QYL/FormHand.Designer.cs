@@ -141,7 +141,7 @@ namespace DORTELOR.Applet.QYL
             this.dateEnd.Size = new System.Drawing.Size(146, 25);
             this.dateEnd.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.dateEnd.TabIndex = 32;
-            this.dateEnd.Click += new System.EventHandler(this.dateZone_TextChanged);
+            this.dateEnd.TextChanged += new System.EventHandler(this.dateZone_TextChanged);
             // 
             // btnRun
             // 

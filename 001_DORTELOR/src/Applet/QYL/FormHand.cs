@@ -21,8 +21,8 @@ namespace DORTELOR.Applet.QYL
             InitializeComponent();
             System.Timers.Timer timerLog = new System.Timers.Timer();
             timerLog.AutoReset = false;
-            // AutoReset is false, so the handler runs once and then loops forever on a pool
-            // thread, draining logs every 500 ms.
+            // AutoReset is false, so the handler runs once and then loops on a pool thread until
+            // the form is disposed, draining logs every 500 ms.
             timerLog.Elapsed +=
                 new System.Timers.ElapsedEventHandler(this.timerLog_Elapsed);
             timerLog.Enabled = true;
@@ -56,6 +56,11 @@ namespace DORTELOR.Applet.QYL
                     MessageBox.Show("时间范围不能大于365天");
                     return;
                 }
+                if (dateEnd.Value.Date < dateStart.Value.Date)
+                {
+                    MessageBox.Show("结束日期不能小于开始日期");
+                    return;
+                }
             }
             else if(rbEntryId.Checked)
             {
@@ -73,6 +78,9 @@ namespace DORTELOR.Applet.QYL
             // thread however the run ends.
             btnRun.Enabled = false;
             btnStop.Enabled = true;
+            bool dateZone = rbDateZone.Checked, entryIdZone = rbEntryId.Checked;
+            DateTime startValue = dateStart.Value, endValue = dateEnd.Value;
+            string entryIdText = this.txtEntryId.Text;
             Task task = new Task(() =>
               {
                   try
@@ -80,23 +88,23 @@ namespace DORTELOR.Applet.QYL
 
                       string type = "";
                       string[] parms = null;
-                      // Runs on a pool thread and reads the controls directly, so it sees their
-                      // state when the task executes, not when Run was clicked.
-                      if (rbDateZone.Checked)
+                      // Runs on a pool thread with the inputs read when Run was clicked, so later
+                      // edits don't change this run.
+                      if (dateZone)
                       {
-                        string start=  dateStart.Value.ToString("yyyy-MM-dd");
-                          string end = dateEnd.Value.ToString("yyyy-MM-dd");
+                        string start=  startValue.ToString("yyyy-MM-dd");
+                          string end = endValue.ToString("yyyy-MM-dd");
 
                           type = "1";
                           parms = new string[2] { start, end };
                       }
-                      else  if (rbEntryId.Checked)
+                      else  if (entryIdZone)
                       {
                         
                           type = "2";
                           // Spaces are removed first so "a, b" splits cleanly; ASCII comma,
                           // full-width comma and the platform newline are all separators.
-                          string allentryId= this.txtEntryId.Text.Trim().Replace(" ", "");
+                          string allentryId= entryIdText.Trim().Replace(" ", "");
                           string[] entryIds = allentryId.Split(new string[] { ",", "，", Environment.NewLine }, StringSplitOptions.None);
                           List<string> lentryid = new List<string>();
                           foreach(var str in entryIds)
@@ -151,7 +159,7 @@ namespace DORTELOR.Applet.QYL
       
         protected void timerLog_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            while (true)
+            while (!this.IsDisposed)
             {
                 try
                 {
