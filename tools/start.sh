@@ -4,8 +4,8 @@
 set -e
 bash tools/db.sh
 dotnet build DORTELOR.sln -nologo -v q
-port=$(sed -n 's#.*"SingleWindowUrl" value="http://[^:]*:\([0-9]*\)/".*#\1#p' 001_DORTELOR/App.config)
+port=$(sed -n 's#.*"SingleWindowUrl" value="http://[^:]*:\([0-9]*\)/".*#\1#p' DORTELOR/App.config)
 mono stubs/SingleWindow/bin/Debug/net48/SingleWindow.exe "$port" &
 trap "kill $!" EXIT
-cd 001_DORTELOR/bin/Debug/net48
+cd DORTELOR/bin/Debug/net48
 if [ -n "${DISPLAY:-}" ]; then mono DORTELOR.exe; else xvfb-run -a mono DORTELOR.exe; fi
