@@ -30,19 +30,19 @@ namespace DORTELOR.Applet.QYL
         {
             this.panelForm = new DevComponents.DotNetBar.PanelEx();
             this.btnStop = new DevComponents.DotNetBar.ButtonX();
-            this.运行时间 = new System.Windows.Forms.Label();
+            this.lblEntryIdHint = new System.Windows.Forms.Label();
             this.dateEnd = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
             this.btnRun = new DevComponents.DotNetBar.ButtonX();
             this.dateStart = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
             this.rbDateZone = new System.Windows.Forms.RadioButton();
             this.txtEntryId = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.rbEntryId = new System.Windows.Forms.RadioButton();
-            this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
+            this.panelLog = new DevComponents.DotNetBar.PanelEx();
             this.txtLog = new System.Windows.Forms.TextBox();
             this.panelForm.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dateEnd)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateStart)).BeginInit();
-            this.panelEx1.SuspendLayout();
+            this.panelLog.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelForm
@@ -51,7 +51,7 @@ namespace DORTELOR.Applet.QYL
             this.panelForm.CanvasColor = System.Drawing.SystemColors.Control;
             this.panelForm.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.panelForm.Controls.Add(this.btnStop);
-            this.panelForm.Controls.Add(this.运行时间);
+            this.panelForm.Controls.Add(this.lblEntryIdHint);
             this.panelForm.Controls.Add(this.dateEnd);
             this.panelForm.Controls.Add(this.btnRun);
             this.panelForm.Controls.Add(this.dateStart);
@@ -87,15 +87,15 @@ namespace DORTELOR.Applet.QYL
             this.btnStop.Text = "停止";
             this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
             // 
-            // 运行时间
+            // lblEntryIdHint
             // 
-            this.运行时间.AutoSize = true;
-            this.运行时间.ForeColor = System.Drawing.Color.Black;
-            this.运行时间.Location = new System.Drawing.Point(38, 147);
-            this.运行时间.Name = "运行时间";
-            this.运行时间.Size = new System.Drawing.Size(112, 15);
-            this.运行时间.TabIndex = 37;
-            this.运行时间.Text = "（一行一个号）";
+            this.lblEntryIdHint.AutoSize = true;
+            this.lblEntryIdHint.ForeColor = System.Drawing.Color.Black;
+            this.lblEntryIdHint.Location = new System.Drawing.Point(38, 147);
+            this.lblEntryIdHint.Name = "lblEntryIdHint";
+            this.lblEntryIdHint.Size = new System.Drawing.Size(112, 15);
+            this.lblEntryIdHint.TabIndex = 37;
+            this.lblEntryIdHint.Text = "（一行一个号）";
             // 
             // dateEnd
             // 
@@ -243,26 +243,26 @@ namespace DORTELOR.Applet.QYL
             this.rbEntryId.Text = "按报关单号";
             this.rbEntryId.UseVisualStyleBackColor = true;
             // 
-            // panelEx1
+            // panelLog
             // 
-            this.panelEx1.AutoScroll = true;
-            this.panelEx1.CanvasColor = System.Drawing.SystemColors.Control;
-            this.panelEx1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.panelEx1.Controls.Add(this.txtLog);
-            this.panelEx1.DisabledBackColor = System.Drawing.Color.Empty;
-            this.panelEx1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelEx1.Location = new System.Drawing.Point(602, 0);
-            this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Padding = new System.Windows.Forms.Padding(3);
-            this.panelEx1.Size = new System.Drawing.Size(630, 627);
-            this.panelEx1.Style.Alignment = System.Drawing.StringAlignment.Center;
-            this.panelEx1.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            this.panelEx1.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
-            this.panelEx1.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
-            this.panelEx1.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            this.panelEx1.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            this.panelEx1.Style.GradientAngle = 90;
-            this.panelEx1.TabIndex = 51;
+            this.panelLog.AutoScroll = true;
+            this.panelLog.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelLog.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelLog.Controls.Add(this.txtLog);
+            this.panelLog.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelLog.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelLog.Location = new System.Drawing.Point(602, 0);
+            this.panelLog.Name = "panelLog";
+            this.panelLog.Padding = new System.Windows.Forms.Padding(3);
+            this.panelLog.Size = new System.Drawing.Size(630, 627);
+            this.panelLog.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelLog.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.panelLog.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.panelLog.Style.Border = DevComponents.DotNetBar.eBorderType.Etched;
+            this.panelLog.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.panelLog.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panelLog.Style.GradientAngle = 90;
+            this.panelLog.TabIndex = 51;
             // 
             // txtLog
             // 
@@ -279,7 +279,7 @@ namespace DORTELOR.Applet.QYL
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1232, 627);
-            this.Controls.Add(this.panelEx1);
+            this.Controls.Add(this.panelLog);
             this.Controls.Add(this.panelForm);
             this.DoubleBuffered = true;
             this.Name = "FormHand";
@@ -288,8 +288,8 @@ namespace DORTELOR.Applet.QYL
             this.panelForm.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dateEnd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateStart)).EndInit();
-            this.panelEx1.ResumeLayout(false);
-            this.panelEx1.PerformLayout();
+            this.panelLog.ResumeLayout(false);
+            this.panelLog.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -297,7 +297,7 @@ namespace DORTELOR.Applet.QYL
         #endregion
 
         private DevComponents.DotNetBar.PanelEx panelForm;
-        private DevComponents.DotNetBar.PanelEx panelEx1;
+        private DevComponents.DotNetBar.PanelEx panelLog;
         private DevComponents.DotNetBar.ButtonX btnRun;
         private System.Windows.Forms.TextBox txtLog;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput dateEnd;
@@ -305,7 +305,7 @@ namespace DORTELOR.Applet.QYL
         private System.Windows.Forms.RadioButton rbDateZone;
         private DevComponents.DotNetBar.Controls.TextBoxX txtEntryId;
         private System.Windows.Forms.RadioButton rbEntryId;
-        private System.Windows.Forms.Label 运行时间;
+        private System.Windows.Forms.Label lblEntryIdHint;
         private DevComponents.DotNetBar.ButtonX btnStop;
     }
 }

@@ -37,8 +37,7 @@ namespace DORTELOR.Applet.QYL
             _ProcessManager.Auto = false;
             _ProcessManager.IsShowLog = true;
 
-            var pro = new ProcessSWQYL();
-            _ProcessManager.Add(pro);
+            _ProcessManager.Add(new ProcessSWQYL());
         }
      
  
